@@ -108,7 +108,14 @@ public class Main_TotalManager : MonoBehaviour {
             bannerView.LoadAd(request);
 
             bannerView.Show(); 
+        }
+    }
 
+    // The banner stays up while the menu is, and goes with it.
+    void OnDestroy()
+    {
+        if (bannerView != null)
+        {
             bannerView.Destroy();
         }
     }

@@ -139,7 +139,8 @@ public class Main_TotalText : MonoBehaviour
         // Length, weight and score are loaded once, in Start. They are rewritten every frame but
         // only change if something else sets the Main_TotalManager values.
         Main_Best_Fish_Length_Text.text = Main_TotalManager.FishLOL_Length.ToString("N0") + "cm";
-        Main_Best_Fish_Weight_Text.text = Main_TotalManager.FishLOL_Weight.ToString("N0") + "kg";
+        // Weight is kept in tenths of a kilogram, so 108 is shown as 10.8kg.
+        Main_Best_Fish_Weight_Text.text = (Main_TotalManager.FishLOL_Weight * 0.1f).ToString("N1") + "kg";
         Main_Best_Fish_Score_Text.text = Main_TotalManager.FishLOL_Score.ToString("N0") + "point";
 
         Main_FishLOL_Control_Text.text = Main_TotalManager.FishLOL_Control.ToString("N0");
@@ -174,7 +175,7 @@ public class Main_TotalText : MonoBehaviour
     /// <summary>
     /// Chooses the best-catch picture by matching the saved name against fixed strings. The
     /// comparison is exact and case-sensitive, so the name the game saves must match these literals
-    /// character for character, including forms like "Fish9_Naso Tang" and "Pacific_sailfish". If
+    /// character for character, including forms like "Naso Tang" and "Pacific_sailfish". If
     /// the name matches none of them, the Image keeps whatever sprite it already had.
     /// </summary>
     void BestScore_Fish_Image()
@@ -199,7 +200,7 @@ public class Main_TotalText : MonoBehaviour
             GameObject.Find("Fish_Image").GetComponent<Image>().sprite = fish_7;
         else if (Main_TotalManager.FishLOL_Name == "Blue-lined Angelfish")
             GameObject.Find("Fish_Image").GetComponent<Image>().sprite = fish_8;
-        else if (Main_TotalManager.FishLOL_Name == "Fish9_Naso Tang")
+        else if (Main_TotalManager.FishLOL_Name == "Naso Tang")
             GameObject.Find("Fish_Image").GetComponent<Image>().sprite = fish_9;
         else if (Main_TotalManager.FishLOL_Name == "Blue-spotted Boxfish")
             GameObject.Find("Fish_Image").GetComponent<Image>().sprite = fish_10;
