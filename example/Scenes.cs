@@ -54,6 +54,7 @@ public static class Scenes
         Add<Main_Detail_Button>(new GameObject("Main_Detail_Button")).Detatil_Image = intro;
         Add<Start_MoveButton>(Sound("Start_MoveButton")).Game_Start_Block = Obj("Game_Start_Block", false);
         Add<Main_ScoreManager>(new GameObject("Main_ScoreManager"));
+        Add<Inapp_Button>(Sound("Inapp_Button"));
     }
 
     static GameObject Obj(string name, bool active)

@@ -14,6 +14,7 @@ static class Game
         CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
         if (!keepSave) PlayerPrefs.DeleteAll();
         Host.Log.Clear();
+        Store.AnswerPaidForTest(false);
         Time.timeScale = 1f;
         Application.platform = platform;
         Scenes.Launch();
