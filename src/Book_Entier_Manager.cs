@@ -273,13 +273,13 @@ public class Book_Entier_Manager : MonoBehaviour
             // Reset after refreshing so the refresh happens once per purchase, not every frame.
             Item_Purchase_Check = false;
         }
-        // Set by Book_Item_Change_Button when the player swaps gear. It is cleared here, so only
-        // this component should consume it; a second reader could miss the event.
-        if(Book_Item_Change_Button.Item_Chage_OK)//套裝更換
+        // Set by Book_Item_Change_Button when the player swaps gear. This is the book's own copy
+        // of the flag, so clearing it here hides nothing from the other reader.
+        if(Book_Item_Change_Button.Book_Chage_OK)//套裝更換
         {
             Book_Collection_Mask_Change();//更新圖鑑套裝遮罩
             // Consumed after redrawing the masks so the redraw runs exactly once per change.
-            Book_Item_Change_Button.Item_Chage_OK = false;
+            Book_Item_Change_Button.Book_Chage_OK = false;
         }
     }
 

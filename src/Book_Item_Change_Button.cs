@@ -8,9 +8,12 @@ using UnityEngine;
 public class Book_Item_Change_Button : MonoBehaviour {
 
 	/// <summary>
-	/// Static, so every instance shares it. Any instance's Start sets it back to false.
+	/// Static, so every instance shares it. Any instance's Start sets it back to false. A change
+	/// raises one flag for each reader, the book's masks and the saved gear values, so each
+	/// consumes its own whatever their update order.
 	/// </summary>
-	public static bool Item_Chage_OK;
+	public static bool Item_Chage_OK { set { Book_Chage_OK = value; Inven_Chage_OK = value; } }
+	public static bool Book_Chage_OK, Inven_Chage_OK;
 	public AudioClip Equip_Sound;
 
 	void Start() 

@@ -73,10 +73,10 @@ public class Player_Inven_Script : MonoBehaviour
     // 도감 내 구입버튼을 누를 때 바뀔 수 있는 아이템의 가능성이 존재하기 때문에 Update 문을 활용하여 제어하기로 결정
     void Update()
     {
-        // The flag is static on Book_Item_Change_Button and is polled every frame. Only gear is
+        // This script's own change flag on Book_Item_Change_Button is polled every frame. Only gear is
         // reloaded here; upgrade levels are read once in Start, so a bought upgrade reaches the
         // saved values only after this component starts again.
-        if (Book_Item_Change_Button.Item_Chage_OK == true)
+        if (Book_Item_Change_Button.Inven_Chage_OK == true)
         {
             Player_Item_Type_Check();
 
@@ -87,7 +87,7 @@ public class Player_Inven_Script : MonoBehaviour
 
             // Clearing the flag after the refresh makes each confirmed change apply once. If it
             // were left true, all three gear tables would be re-read and re-saved every frame.
-            Book_Item_Change_Button.Item_Chage_OK = false;
+            Book_Item_Change_Button.Inven_Chage_OK = false;
         }
     }
 

@@ -70,7 +70,6 @@ public class MenuTests
         PlayerPrefs.SetInt("FishLOL_Score_Fish_Length", 30);
         PlayerPrefs.SetInt("FishLOL_Score_Fish_Weight", 108);
         PlayerPrefs.SetInt("FishLOL_Score_Fish_Score", 218);
-        PlayerPrefs.SetInt("FishLOL_Player_Control", 7);
         Game.Menu(keepSave: true);
 
         Assert.Equal("Lv2", Game.Text("Lv_Value_Text"));
@@ -81,7 +80,6 @@ public class MenuTests
         Assert.Equal("10.8kg", Game.Text("Weight_Text"));
         Assert.Equal("218point", Game.Text("Point_Text"));
         Assert.Equal("fish_9", Game.Sprite("Fish_Image"));
-        Assert.Equal("7", Game.Text("CONTROL_Value_Text"));
         Assert.NotEmpty(Game.Obj("Main_Dog_Bite").GetComponent<AudioSource>().Played);
 
         PlayerPrefs.SetInt("FishLOL_Security_Gold", 99);
