@@ -13,15 +13,7 @@ public static class Scenes
     public static void Launch()
     {
         Host.BuildScene = Build;
-        Host.Builds = name => name != "Play_Activity_1" || Asked(name);
         Host.LoadLevel("Logo");
-    }
-
-    static bool Asked(string name)
-    {
-        if (Host.Log.Count == 0 || Host.Log[Host.Log.Count - 1] != "The game asks for " + name)
-            Host.Print("The game asks for " + name);
-        return false;
     }
 
     public static void Wait(float seconds)
@@ -34,6 +26,104 @@ public static class Scenes
         Host.Print("Scene " + name);
         if (name == "Logo") Add<Logo_Intro>(new GameObject("Logo"));
         if (name == "Main_Activity_0") Menu();
+        if (name == "Play_Activity_1") Play();
+    }
+
+    // The fish as Game_Reward names them; prefab Fish_N is tagged "FishN_<name>".
+    static readonly string[] FishNames = { "Seahorse", "Grass Puffer", "Dusky Spinefoot", "Flying Fish",
+        "Pacific Needlefish", "Bluefin Trevally", "Pleuronectidae", "Blue-lined Angelfish", "Naso Tang",
+        "Blue-spotted Boxfish", "Clownfish", "Porcupine Fish", "Prawn", "Sawedged perch", "Rockfish",
+        "Blackfin barracuda", "Striped mullet", "Rainbow trout", "Pinecone fish", "Squirrelfish", "Sea goldie",
+        "Apogon leptacanthus", "Look Down", "Moorish idol", "Cuttlefish", "Redspotted Hawkfish", "Rock bream",
+        "Blotched foxface", "Longwing searobin", "Pacific cod", "Pinnatus batfish", "French Angelfish",
+        "Mahi-mahi", "Luna lion fish", "Pacific_sailfish", "Asian arowana", "Jellyfish", "Moontail bullseye",
+        "Giant Grouper", "Red dragonet", "Pacific saury", "Skipjack tuna", "Lumpfish", "Sawshark",
+        "Humphead wrasse", "Common mola", "Great white shark", "Blue Whale", "Sea urchin", "Turbo cornutus",
+        "Giant clam" };
+
+    static void Play()
+    {
+        GameObject countdown = Obj("Gauge_Check", false);
+        Add<Gauge_Check>(countdown);
+        GameObject gauge = Obj("Gauge_Activity", false);
+        foreach (string zone in new[] { "BG", "Good", "Grate", "Perpect" })
+            new GameObject("Gauge_Fish_" + zone).AddComponent<RectTransform>();
+        Text("Gauge_Rell_Speed_Text");
+        Image("Reel_Warning");
+        Add<Gauge_Control>(gauge).Bad_Prefab = Prefab<Bad_Ohh_Script>("Bad_Prefab");
+        gauge.GetComponent<Gauge_Control>().Good_Prefab = Prefab<Good_Ohh_Script>("Good_Prefab");
+        gauge.GetComponent<Gauge_Control>().Grate_Prefab = Prefab<Grate_Ohh_Script>("Grate_Prefab");
+        gauge.GetComponent<Gauge_Control>().Perpect_Prefab = Prefab<Perpect_Ohh_Script>("Perpect_Prefab");
+        gauge.AddComponent<AudioSource>();
+
+        foreach (string ui in new[] { "Pause_UI", "GameOver_UI" }) Obj(ui, false).AddComponent<Animator>();
+        Named("Reward_UI").AddComponent<Animator>();
+        Obj("Best_Point", false);
+        foreach (string text in new[] { "Depth_Text", "Retry_Cash_Text", "Fish_Point_Text", "Fish_Name_Text",
+            "Fish_Length_Text", "Fish_Weight_Text", "Exp_Text", "Gold_Text", "Cash_Text", "Deep_Text" })
+            Text(text);
+        foreach (string image in new[] { "Left_Touch", "Right_Touch", "Reward_Fish_Image", "Fish_Quest_Image" })
+            Image(image);
+
+        Add<Play_Bg>(new GameObject("Play_Bg"));
+        Play_Entire_Control control = Add<Play_Entire_Control>(Sound("Play_Entire_Control"));
+        control.Gauge_Check_Activity = countdown;
+        control.Reward_ani = Named("Reward_UI").GetComponent<Animator>();
+        control.GameOver_Ani = Named("GameOver_UI").GetComponent<Animator>();
+
+        // The hook: a parent that moves and does not rotate, and the hook object that rotates.
+        GameObject top = new GameObject("Hook_Player_Pos");
+        Add<Hook_Player_Pos>(top);
+        GameObject hook = Sound("Hook_Player");
+        hook.transform.parent = top.transform;
+        hook.tag = "Player";
+        hook.AddComponent<SpriteRenderer>();
+        hook.AddComponent<Collider>().size = new Vector3(0.4f, 0.4f, 1);
+        Add<Hook_Player>(hook);
+        Add<Game_Reward>(hook);
+        Add<Hook_Fishing_Line>(new GameObject("Hook_Fishing_Line")).transform.position = new Vector3(0, 7, 0);
+        Add<Play_Button_LeftRight>(new GameObject("Play_Button_LeftRight"));
+
+        Add<Gauge_Start_Button>(new GameObject("Gauge_Start_Button"));
+        Add<Retry_Fishing_Button>(new GameObject("Retry_Fishing_Button"), Prefab<Low_Cash_Script>);
+        Add<Pause_MoveButton>(new GameObject("Pause_MoveButton"));
+        Add<Unpause_MoveButton>(Sound("Unpause_MoveButton"));
+        Add<Restart_MoveButton>(Sound("Restart_MoveButton"));
+        Add<Main_MoveButton>(Sound("Main_MoveButton"));
+
+        // The spawners, below the hook, with their prefabs.
+        Add<Fish_Layer>(new GameObject("Fish_Layer"), Fish).transform.position = new Vector3(0, -5, 0);
+        Add<Shellfish_Layer>(new GameObject("Shellfish_Layer"), Fish);
+        Add<Long_Fish_Top>(new GameObject("Long_Fish_Top"), Prefab<Long_Fish_Prefab>).transform.position = new Vector3(0, -6, 0);
+        Add<Topography_Top>(new GameObject("Topography_Top"), Prefab<Topography_Prefab>).transform.position = new Vector3(0, -7, 0);
+        Bubble_Top bubbles = Add<Bubble_Top>(new GameObject("Bubble_Top"), Prefab<Bubble_Prefab>);
+        bubbles.Prefab_Bubble_Start = Prefab<Bubble_Prefab_Start_Type>("Prefab_Bubble_Start");
+        bubbles.transform.position = new Vector3(0, -6, 0);
+    }
+
+    // Fish_N (Fish_N_1 for a school's members) and Shellfish_N: tagged as Game_Reward spells the
+    // fish, with a collider and the movement script of its kind.
+    static GameObject Fish(string name)
+    {
+        string[] parts = name.Split('_');
+        int n = int.Parse(parts[1]) + (parts[0] == "Shellfish" ? 48 : 0);
+        bool school = n == 8 || n == 17 || n == 27 || n == 41;
+        GameObject fish = parts[0] == "Shellfish" ? Prefab<Fish_Move_Pattern_Big>(name)
+            : parts.Length == 3 ? Prefab<Fish_Move_Pattern_Group>(name)
+            : school ? Prefab<Fish_Move_Pattern_Group_Top>(name) : Prefab<Fish_Move_Pattern_Base>(name);
+        fish.tag = "Fish" + n + "_" + FishNames[n - 1];
+        fish.AddComponent<Collider>().size = new Vector3(0.8f, 0.4f, 1);
+        return fish;
+    }
+
+    // A prefab carrying the script, a sprite renderer and a sound source.
+    static GameObject Prefab<T>(string name) where T : MonoBehaviour, new()
+    {
+        GameObject prefab = Host.Prefab(name);
+        prefab.AddComponent<SpriteRenderer>();
+        prefab.AddComponent<AudioSource>();
+        Add<T>(prefab, Prefab<Fish_Run_Point>);
+        return prefab;
     }
 
     static void Menu()
@@ -119,9 +209,10 @@ public static class Scenes
 
     static Image Image(string name) { return new GameObject(name).AddComponent<Image>(); }
 
-    // Adds a script; its art and sound fields get blank placeholders named after them, and its
-    // object, animator and image fields the scene's object of that name.
-    static T Add<T>(GameObject g) where T : MonoBehaviour, new()
+    // Adds a script; its art and sound fields get blank placeholders named after them, its object
+    // fields what objects makes of their names (else the scene's object of that name), and its
+    // animator and image fields the scene's object of that name.
+    static T Add<T>(GameObject g, Func<string, GameObject> objects = null) where T : MonoBehaviour, new()
     {
         T script = g.AddComponent<T>();
         foreach (FieldInfo f in typeof(T).GetFields())
@@ -129,7 +220,7 @@ public static class Scenes
             if (f.IsStatic || f.GetValue(script) != null) continue;
             if (f.FieldType == typeof(Sprite)) f.SetValue(script, new Sprite(f.Name));
             if (f.FieldType == typeof(AudioClip)) f.SetValue(script, new AudioClip(f.Name));
-            if (f.FieldType == typeof(GameObject)) f.SetValue(script, Named(f.Name));
+            if (f.FieldType == typeof(GameObject)) f.SetValue(script, objects != null ? objects(f.Name) : Named(f.Name));
             if (f.FieldType == typeof(Animator)) f.SetValue(script, Named(f.Name).GetComponent<Animator>() ?? Named(f.Name).AddComponent<Animator>());
             if (f.FieldType == typeof(Image)) f.SetValue(script, Named(f.Name).GetComponent<Image>() ?? Named(f.Name).AddComponent<Image>());
         }

@@ -199,10 +199,12 @@ public class Play_Entire_Control : MonoBehaviour
 		Time.timeScale = 0.0f;
 		GameOver_UI.SetActive(true);
 		
+		// The sound and the ad counter run once per game over, however long it lasts.
 		if(Sound_Bool)
 		{
 			this.audio.PlayOneShot(GameOver_Sound);
 			Sound_Bool = false;
+			admob_Activity();
 		}
 		
 		if(GameOver_Type_1)
@@ -222,10 +224,6 @@ public class Play_Entire_Control : MonoBehaviour
 			GameOver_Ani.SetBool("GG_3",true);
 			GameOver_Type_3 = false;
 		}
-		
-		// Unlike the sound, this is not guarded, so the ad counter rises on every frame the
-		// game-over state lasts.
-		admob_Activity();
 		
 		Gauge_Activity.SetActive(false);
 	}

@@ -133,7 +133,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J8_Start_plays_the_animations_and_asks_for_play_after_one_and_a_half_seconds()
+    public void J8_Start_plays_the_animations_and_loads_play_after_one_and_a_half_seconds()
     {
         Game.Menu();
         Game.Click("Start_MoveButton", "ChangeToScene");
@@ -145,8 +145,8 @@ public class MenuTests
         Assert.Contains(start.MainStart_Sound, Game.Obj("Start_MoveButton").GetComponent<AudioSource>().Played);
 
         Scenes.Wait(1.4f);
-        Assert.DoesNotContain("The game asks for Play_Activity_1", Host.Log);
+        Assert.Equal("Main_Activity_0", Host.LoadedLevel);
         Scenes.Wait(0.15f);
-        Assert.Contains("The game asks for Play_Activity_1", Host.Log);
+        Assert.Equal("Play_Activity_1", Host.LoadedLevel);
     }
 }

@@ -19,9 +19,6 @@ namespace UnityEngine
         // What the stand-ins printed, in order.
         public static readonly List<string> Log = new List<string>();
 
-        // Whether the host has the named scene; one it lacks is not loaded.
-        public static Func<string, bool> Builds = name => true;
-
         public static string LoadedLevel { get; private set; }
 
         public static void Print(string line)
@@ -71,7 +68,7 @@ namespace UnityEngine
             {
                 string name = levelToLoad;
                 levelToLoad = null;
-                if (Builds(name)) LoadLevel(name);
+                LoadLevel(name);
             }
         }
 
@@ -100,7 +97,7 @@ namespace UnityEngine
             List<Collider> all = new List<Collider>();
             foreach (GameObject g in scene)
                 foreach (Component c in Live(g))
-                    if (c is Collider) all.Add((Collider)c);
+                    if (c is Collider && !toDestroy.Contains(g)) all.Add((Collider)c);
             HashSet<(Collider, Collider)> now = new HashSet<(Collider, Collider)>();
             for (int i = 0; i < all.Count; i++)
                 for (int j = i + 1; j < all.Count; j++)

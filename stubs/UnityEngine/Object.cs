@@ -110,7 +110,16 @@ namespace UnityEngine
 
     public class Transform : Component
     {
-        public Vector3 position;
+        // Set by the host; a child follows its parent's position (parents here do not rotate).
+        public Transform parent;
+        Vector3 local;
+
+        public Vector3 position
+        {
+            get { return parent == null ? local : parent.position + local; }
+            set { local = parent == null ? value : value - parent.position; }
+        }
+
         public Vector3 localScale = new Vector3(1, 1, 1);
         public Vector3 eulerAngles;
 
