@@ -148,6 +148,14 @@ public class PlayTests
         Assert.True(Play_Entire_Control.Game_End_GameOver);
         Assert.True(Ani("GameOver_UI").GetBool("GG_2"));
         Assert.Equal(0f, Time.timeScale);
+
+        Game.Play();
+        Game.Hook("Fish_1");
+        Game.Click("Gauge_Start_Button", "Gauge_Act");
+        Game.Reel(0.7f, 0.95f);
+        Assert.True(Play_Entire_Control.Game_End_GameOver);
+        Assert.True(Game.Obj("Gauge_Power").GetComponent<Image>().fillAmount < 1f);
+        Assert.True(Ani("GameOver_UI").GetBool("GG_2"));
     }
 
     [Fact]
