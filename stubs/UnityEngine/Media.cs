@@ -19,6 +19,8 @@ namespace UnityEngine
         public readonly List<AudioClip> Played = new List<AudioClip>();
 
         public void PlayOneShot(AudioClip clip) { Played.Add(clip); }
+
+        internal override Component Copy() { return new AudioSource(); }
     }
 
     public class Animator : Behaviour
@@ -28,6 +30,8 @@ namespace UnityEngine
         public void SetBool(string name, bool value) { bools[name] = value; }
 
         public bool GetBool(string name) { return bools.TryGetValue(name, out bool v) && v; }
+
+        internal override Component Copy() { return new Animator { bools = new Dictionary<string, bool>(bools) }; }
     }
 
     public class Material
@@ -38,6 +42,13 @@ namespace UnityEngine
     public class Renderer : Component
     {
         public Material material = new Material();
+
+        internal override Component Copy()
+        {
+            Renderer copy = (Renderer)MemberwiseClone();
+            copy.material = new Material { color = material.color };
+            return copy;
+        }
     }
 
     public class SpriteRenderer : Renderer

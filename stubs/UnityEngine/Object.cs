@@ -20,7 +20,7 @@ namespace UnityEngine
             foreach (Component c in source.components)
             {
                 if (c is Transform) continue;
-                Component clone = (Component)c.MemberwiseClone();
+                Component clone = c.Copy();
                 clone.gameObject = copy;
                 clone.awoken = clone.started = false;
                 copy.components.Add(clone);
@@ -102,6 +102,9 @@ namespace UnityEngine
         public Renderer renderer { get { return GetComponent<Renderer>(); } }
 
         public T GetComponent<T>() where T : Component { return gameObject.GetComponent<T>(); }
+
+        // A copy for Instantiate; a component with state of its own copies that too.
+        internal virtual Component Copy() { return (Component)MemberwiseClone(); }
     }
 
     public class Behaviour : Component { }
