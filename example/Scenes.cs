@@ -50,11 +50,10 @@ public static class Scenes
             new GameObject("Gauge_Fish_" + zone).AddComponent<RectTransform>();
         Text("Gauge_Rell_Speed_Text");
         Image("Reel_Warning");
-        Add<Gauge_Control>(gauge).Bad_Prefab = Prefab<Bad_Ohh_Script>("Bad_Prefab");
-        gauge.GetComponent<Gauge_Control>().Good_Prefab = Prefab<Good_Ohh_Script>("Good_Prefab");
-        gauge.GetComponent<Gauge_Control>().Grate_Prefab = Prefab<Grate_Ohh_Script>("Grate_Prefab");
-        gauge.GetComponent<Gauge_Control>().Perpect_Prefab = Prefab<Perpect_Ohh_Script>("Perpect_Prefab");
         gauge.AddComponent<AudioSource>();
+        Add<Gauge_Control>(gauge, name => name == "Bad_Prefab" ? Prefab<Bad_Ohh_Script>(name)
+            : name == "Good_Prefab" ? Prefab<Good_Ohh_Script>(name)
+            : name == "Grate_Prefab" ? Prefab<Grate_Ohh_Script>(name) : Prefab<Perpect_Ohh_Script>(name));
 
         foreach (string ui in new[] { "Pause_UI", "GameOver_UI" }) Obj(ui, false).AddComponent<Animator>();
         Named("Reward_UI").AddComponent<Animator>();
