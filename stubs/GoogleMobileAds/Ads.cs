@@ -1,5 +1,5 @@
 // Stand-in for the ad network's plug-in (banner and interstitial ads). There is no ad network:
-// each ad keeps its state (loaded, shown, destroyed) through a client and prints what a phone
+// each ad keeps whether it is loaded or destroyed, through a client, and prints what a phone
 // would show.
 using GoogleMobileAds.Common;
 using UnityEngine;
@@ -29,13 +29,8 @@ namespace GoogleMobileAds.Api
             client.CreateBannerView(adUnitId, adSize, position);
         }
 
-        public bool Loaded { get { return client.Loaded; } }
-        public bool Shown { get { return client.Shown; } }
-        public bool Destroyed { get { return client.Destroyed; } }
-
         public void LoadAd(AdRequest request) { client.LoadAd(request); }
         public void Show() { client.ShowBannerView(); }
-        public void Hide() { client.HideBannerView(); }
         public void Destroy() { client.DestroyBannerView(); }
     }
 
@@ -48,7 +43,6 @@ namespace GoogleMobileAds.Api
         public void LoadAd(AdRequest request) { client.LoadAd(request); }
         public bool IsLoaded() { return client.IsLoaded(); }
         public void Show() { client.ShowInterstitial(); }
-        public void Destroy() { client.DestroyInterstitial(); }
     }
 }
 
@@ -57,7 +51,7 @@ namespace GoogleMobileAds.Common
     internal class AdClient : IGoogleMobileAdsBannerClient, IGoogleMobileAdsInterstitialClient
     {
         readonly string kind;
-        public bool Loaded, Shown, Destroyed;
+        bool Loaded, Destroyed;
 
         public AdClient(string kind) { this.kind = kind; }
 
@@ -67,10 +61,10 @@ namespace GoogleMobileAds.Common
         public void CreateInterstitialAd(string adUnitId) { Say("made"); }
         public void LoadAd(AdRequest request) { Loaded = true; Say("loaded"); }
         public bool IsLoaded() { return Loaded && !Destroyed; }
-        public void ShowBannerView() { Shown = true; Say("shown"); }
-        public void ShowInterstitial() { Shown = true; Say("shown"); }
-        public void HideBannerView() { Shown = false; Say("hidden"); }
-        public void DestroyBannerView() { Destroyed = true; Shown = false; Say("destroyed"); }
+        public void ShowBannerView() { Say("shown"); }
+        public void ShowInterstitial() { Say("shown"); }
+        public void HideBannerView() { Say("hidden"); }
+        public void DestroyBannerView() { Destroyed = true; Say("destroyed"); }
         public void DestroyInterstitial() { DestroyBannerView(); }
     }
 }
