@@ -59,8 +59,6 @@ namespace UnityEngine
             if (inScene) Host.scene.Add(this);
         }
 
-        public GameObject gameObject { get { return this; } }
-
         public void SetActive(bool value) { activeSelf = value; }
 
         public T AddComponent<T>() where T : Component, new()
@@ -95,7 +93,7 @@ namespace UnityEngine
 
         public Transform transform { get { return gameObject.transform; } }
 
-        public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
+        public string tag { get { return gameObject.tag; } }
 
         public AudioSource audio { get { return GetComponent<AudioSource>(); } }
 
