@@ -68,7 +68,8 @@ public class PlayTests
         GameObject caught = Game.Hook("Fish_1");
         Assert.True(caught.GetComponent<Fish_Move_Pattern_Base>().Big_Fish);
         Assert.Equal("Seahorse", Game.Text("Fish_Name_Text"));
-        Assert.InRange(int.Parse(Game.Text("Fish_Length_Text").Replace("cm", "")), 15, 30);
+        int bigger = PlayerPrefs.GetInt("Fishing LOL Upgrade_Inform FishSize_Increase_Value");
+        Assert.InRange(int.Parse(Game.Text("Fish_Length_Text").Replace("cm", "")), 15, 30 + bigger);
         Assert.Equal(210, Game_Reward.FishBox_Gauge_Max);
         Assert.Equal(70, Game_Reward.FishBox_Perpect_rate);
         Assert.True(Game.Obj("Gauge_Check").activeSelf);
