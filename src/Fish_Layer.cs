@@ -279,9 +279,8 @@ public class Fish_Layer : MonoBehaviour
 
                 if (Sea_Chance >= 0 && Sea_Chance < 80)
                 {
-                    // The first roll gives 1..6. Only a roll of 5, the group fish here, is
-                    // rerolled, and that reroll's wider range can give 7.
-                    Fish_Type = Random.Range(1, 7);
+                    // Types 1..7. Only a roll of 5, the group fish here, is rerolled once.
+                    Fish_Type = Random.Range(1, 8);
                     if(Fish_Type == 5)
                     {
                         Fish_Type = Random.Range(1, 8);
@@ -290,14 +289,12 @@ public class Fish_Layer : MonoBehaviour
 
                 if (Sea_Chance >= 80 && Sea_Chance < 95)
                 {
-                    // Band 4 shifts its uncommon range down to types 7..9.
-                    Fish_Type = Random.Range(7, 10);
+                    Fish_Type = Random.Range(8, 11);
                 }
 
                 if (Sea_Chance >= 95 && Sea_Chance < 100)
                 {
-                    // Types 10..11 in band 4.
-                    Fish_Type = Random.Range(10, 12);
+                    Fish_Type = Random.Range(11, 13);
                 }
 
                 Fish_Prefab(Sea_Layer, Fish_Type);

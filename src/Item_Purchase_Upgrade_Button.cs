@@ -53,13 +53,13 @@ public class Item_Purchase_Upgrade_Button : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// The price charged is Gold_Calculation of the saved level, for example 300 at level 0. Labels
-	/// show Gold_Calculation of level + 1.
+	/// The price charged is the one its label shows, Gold_Calculation of the saved level + 1, for
+	/// example 300 at level 0 and 500 at level 1.
 	/// </summary>
 	public void Purcahse_Gold_Increase_Button(){
 		FishLOL_Gold = PlayerPrefs.GetInt("FishLOL_Security_Gold");
 		Gold_Upgrade_Value = PlayerPrefs.GetInt ("Fishing LOL Gold_Upgrade_Value");
-		Gold_Calculation (Gold_Upgrade_Value);
+		Gold_Calculation (Gold_Upgrade_Value + 1);
 		
 		// At level 9 or above nothing is charged and only the empty sound plays.
 		if(Gold_Upgrade_Value < 9){
@@ -89,7 +89,7 @@ public class Item_Purchase_Upgrade_Button : MonoBehaviour {
 	public void Purcahse_Exp_Increase_Button(){
 		FishLOL_Gold = PlayerPrefs.GetInt("FishLOL_Security_Gold");
 		Exp_Upgrade_Value = PlayerPrefs.GetInt ("Fishing LOL Exp_Upgrade_Value");
-		Gold_Calculation (Exp_Upgrade_Value);
+		Gold_Calculation (Exp_Upgrade_Value + 1);
 		
 		if(Exp_Upgrade_Value < 9){
 			if(FishLOL_Gold >= Purchase_Cost){
@@ -113,7 +113,7 @@ public class Item_Purchase_Upgrade_Button : MonoBehaviour {
 	public void Purcahse_FishSize_Increase_Button(){
 		FishLOL_Gold = PlayerPrefs.GetInt("FishLOL_Security_Gold");
 		FishSize_Upgrade_Value = PlayerPrefs.GetInt ("Fishing LOL FishSize_Upgrade_Value");
-		Gold_Calculation (FishSize_Upgrade_Value);
+		Gold_Calculation (FishSize_Upgrade_Value + 1);
 		
 		if(FishSize_Upgrade_Value < 9){
 			if(FishLOL_Gold >= Purchase_Cost){
@@ -137,7 +137,7 @@ public class Item_Purchase_Upgrade_Button : MonoBehaviour {
 	public void Purcahse_Scarcity_Increase_Button(){
 		FishLOL_Gold = PlayerPrefs.GetInt("FishLOL_Security_Gold");
 		Scarcity_Upgrade_Value = PlayerPrefs.GetInt ("Fishing LOL Scarcity_Upgrade_Value");
-		Gold_Calculation (Scarcity_Upgrade_Value);
+		Gold_Calculation (Scarcity_Upgrade_Value + 1);
 		
 		if(Scarcity_Upgrade_Value < 9){
 			if(FishLOL_Gold >= Purchase_Cost){
@@ -161,7 +161,7 @@ public class Item_Purchase_Upgrade_Button : MonoBehaviour {
 	public void Purcahse_StartDept_Increase_Button(){
 		FishLOL_Gold = PlayerPrefs.GetInt("FishLOL_Security_Gold");
 		StartDept_Upgrade_Value = PlayerPrefs.GetInt ("Fishing LOL StartDept_Upgrade_Value");
-		Gold_Calculation (StartDept_Upgrade_Value);
+		Gold_Calculation (StartDept_Upgrade_Value + 1);
 		
 		if(StartDept_Upgrade_Value < 9){
 			if(FishLOL_Gold >= Purchase_Cost){
@@ -250,6 +250,8 @@ public class Item_Purchase_Upgrade_Button : MonoBehaviour {
 
 		// Runs last, after the labels, and draws the fill bars from the same saved levels.
 		Upgrade_Block_Check ();
+		// Player_Inven_Script saves the upgrade values again from the new levels.
+		Book_Item_Change_Button.Inven_Chage_OK = true;
 	}
 
 	/// <summary>

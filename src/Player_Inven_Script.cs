@@ -73,9 +73,8 @@ public class Player_Inven_Script : MonoBehaviour
     // 도감 내 구입버튼을 누를 때 바뀔 수 있는 아이템의 가능성이 존재하기 때문에 Update 문을 활용하여 제어하기로 결정
     void Update()
     {
-        // This script's own change flag on Book_Item_Change_Button is polled every frame. Only gear is
-        // reloaded here; upgrade levels are read once in Start, so a bought upgrade reaches the
-        // saved values only after this component starts again.
+        // This script's own change flag on Book_Item_Change_Button is polled every frame. A gear
+        // change or an upgrade press sets it, and both gear and upgrade values are saved again.
         if (Book_Item_Change_Button.Inven_Chage_OK == true)
         {
             Player_Item_Type_Check();
@@ -85,8 +84,16 @@ public class Player_Inven_Script : MonoBehaviour
             Player_Decoy_Item();
             Player_Entire_Item_Keyin();
 
+            Player_Upgrade_Val_Check();
+            Player_Gold_Upgrade();
+            Player_Exp_Upgrade();
+            Player_FishSize_Upgrade();
+            Player_Scarcity_Upgrade();
+            Player_StartDept_Upgrade();
+            Player_Upgrade_Inform_Keyin();
+
             // Clearing the flag after the refresh makes each confirmed change apply once. If it
-            // were left true, all three gear tables would be re-read and re-saved every frame.
+            // were left true, all the tables would be re-read and re-saved every frame.
             Book_Item_Change_Button.Inven_Chage_OK = false;
         }
     }

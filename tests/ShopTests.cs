@@ -79,22 +79,30 @@ public class ShopTests
     }
 
     [Fact]
-    public void J12_Upgrades_spend_their_price_and_stop_at_the_top_or_without_gold()
+    public void J12_Upgrades_spend_the_price_their_label_shows_and_stop_at_the_top_or_without_gold()
     {
         Game.Menu();
         string[] names = { "Gold", "Exp", "FishSize", "Scarcity", "StartDept" };
-        PlayerPrefs.SetInt("FishLOL_Security_Gold", 1500);
+        PlayerPrefs.SetInt("FishLOL_Security_Gold", 2000);
         for (int i = 0; i < 5; i++)
         {
+            Assert.Equal("300", Game.Text("Upgade_Text_" + (i + 1)));
             Game.Click("Item_Purchase_Upgrade_Button", "Purcahse_" + names[i] + "_Increase_Button");
             Assert.Equal(1, PlayerPrefs.GetInt("Fishing LOL " + names[i] + "_Upgrade_Value"));
-            Assert.Equal(1500 - 300 * (i + 1), PlayerPrefs.GetInt("FishLOL_Security_Gold"));
+            Assert.Equal(2000 - 300 * (i + 1), PlayerPrefs.GetInt("FishLOL_Security_Gold"));
             Assert.Equal("500", Game.Text("Upgade_Text_" + (i + 1)));
             Assert.Equal(0.2f, Fill("Main_Shop_Upgrade_" + (i + 1)), 3);
         }
 
         Game.Click("Item_Purchase_Upgrade_Button", "Purcahse_Gold_Increase_Button");
-        Assert.Equal(1, PlayerPrefs.GetInt("Fishing LOL Gold_Upgrade_Value"));
+        Assert.Equal(2, PlayerPrefs.GetInt("Fishing LOL Gold_Upgrade_Value"));
+        Assert.Equal(0, PlayerPrefs.GetInt("FishLOL_Security_Gold"));
+        Assert.Equal("1,100", Game.Text("Upgade_Text_1"));
+
+        PlayerPrefs.SetInt("FishLOL_Security_Gold", 1099);
+        Game.Click("Item_Purchase_Upgrade_Button", "Purcahse_Gold_Increase_Button");
+        Assert.Equal(2, PlayerPrefs.GetInt("Fishing LOL Gold_Upgrade_Value"));
+        Assert.Equal(1099, PlayerPrefs.GetInt("FishLOL_Security_Gold"));
         Assert.True(Game.Obj("Low_Popup_Gold").activeSelf);
 
         PlayerPrefs.SetInt("FishLOL_Security_Gold", 1000000);
@@ -140,7 +148,7 @@ public class ShopTests
     }
 
     [Fact]
-    public void J16_Gear_and_upgrade_values_are_saved_for_play_at_menu_start()
+    public void J16_Gear_and_upgrade_values_are_saved_for_play_at_menu_start_and_on_an_upgrade()
     {
         Game.Launch();
         PlayerPrefs.SetInt("FishLOL_FisrtGame", 1);
@@ -152,6 +160,10 @@ public class ShopTests
         Assert.Equal(0.41f, PlayerPrefs.GetFloat("Fishing LOL RodItem Hook_Snap_Speed"));
         Assert.Equal(1.51f, PlayerPrefs.GetFloat("Fishing LOL Upgrade_Inform Gold_Increase_Value"));
         Assert.Equal(1.26f, PlayerPrefs.GetFloat("Fishing LOL Upgrade_Inform Exp_Increase_Value"));
+
+        PlayerPrefs.SetInt("FishLOL_Security_Gold", 1100);
+        Game.Click("Item_Purchase_Upgrade_Button", "Purcahse_Gold_Increase_Button");
+        Assert.Equal(1.68f, PlayerPrefs.GetFloat("Fishing LOL Upgrade_Inform Gold_Increase_Value"));
     }
 
     [Fact]
