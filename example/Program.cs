@@ -13,6 +13,8 @@ public static class Program
         CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
         int p = Array.IndexOf(args, "--platform");
         if (p >= 0) Application.platform = (RuntimePlatform)Enum.Parse(typeof(RuntimePlatform), args[p + 1]);
+        int save = Array.IndexOf(args, "--save");
+        if (save >= 0) PlayerPrefs.UseFile(args[save + 1]);
         Scenes.Launch();
         string line;
         while ((line = Console.ReadLine()) != null)
@@ -37,6 +39,8 @@ public static class Program
                 Console.WriteLine("? " + line);
             }
         }
+        // As the engine does at quit.
+        PlayerPrefs.Save();
     }
 
     // A UI button press: a public method of a component on an active object.
@@ -48,6 +52,8 @@ public static class Program
         foreach (Component c in g == null ? new Component[0] : Host.Components(g))
             if ((m = c.GetType().GetMethod(method, Type.EmptyTypes)) != null) { target = c; break; }
         if (target == null) Console.WriteLine("no active button " + name + " with " + method);
+        else if (Scenes.Covers.TryGetValue(name + " " + method, out GameObject cover) && GameObject.Find(cover.name) == cover)
+            Console.WriteLine(name + " " + method + " is covered by " + cover.name);
         else
             try { m.Invoke(target, null); }
             catch (TargetInvocationException e) { Host.Print(name + "." + method + ": " + e.InnerException.Message); }
@@ -61,9 +67,12 @@ public static class Program
             Text t = g.GetComponent<Text>();
             Image i = g.GetComponent<Image>();
             AudioSource a = g.GetComponent<AudioSource>();
+            Animator n = g.GetComponent<Animator>();
             Console.WriteLine(name + (g.activeSelf ? " (active)" : " (inactive)")
                 + (t != null ? " text \"" + t.text + "\"" : "")
-                + (i != null ? " sprite " + (i.sprite == null ? "none" : i.sprite.name) + " fill " + i.fillAmount.ToString("0.00") : "")
+                + (i != null ? " sprite " + (i.sprite == null ? "none" : i.sprite.name) + " fill " + i.fillAmount.ToString("0.00")
+                    + " colour " + string.Join(",", new[] { i.color.r, i.color.g, i.color.b, i.color.a }.Select(c => Math.Round(c * 255))) : "")
+                + (n != null ? " flags [" + string.Join(",", n.Flags) + "]" : "")
                 + (a != null ? " sounds " + a.Played.Count : ""));
         }
     }

@@ -1,6 +1,7 @@
 // The engine host's part: builds, in code, each scene the game loads, as the game's scripts
 // look their objects up, and runs frames of 1/60 s.
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
@@ -8,6 +9,9 @@ using UnityEngine.UI;
 public static class Scenes
 {
     public const float FrameTime = 1f / 60f;
+
+    // A button ("OBJECT METHOD") that an object lies over: a tap reaches nothing while it shows.
+    public static readonly Dictionary<string, GameObject> Covers = new Dictionary<string, GameObject>();
 
     // Starts the game at the logo scene.
     public static void Launch()
@@ -83,8 +87,9 @@ public static class Scenes
         Add<Hook_Fishing_Line>(new GameObject("Hook_Fishing_Line")).transform.position = new Vector3(0, 7, 0);
         Add<Play_Button_LeftRight>(new GameObject("Play_Button_LeftRight"));
 
-        Add<Gauge_Start_Button>(new GameObject("Gauge_Start_Button"));
-        Add<Retry_Fishing_Button>(new GameObject("Retry_Fishing_Button"), Prefab<Low_Cash_Script>);
+        // The countdown panel's buttons: pressed only while it shows.
+        Add<Gauge_Start_Button>(new GameObject("Gauge_Start_Button")).transform.parent = countdown.transform;
+        Add<Retry_Fishing_Button>(new GameObject("Retry_Fishing_Button"), Prefab<Low_Cash_Script>).transform.parent = countdown.transform;
         Add<Pause_MoveButton>(new GameObject("Pause_MoveButton"));
         Add<Unpause_MoveButton>(Sound("Unpause_MoveButton"));
         Add<Restart_MoveButton>(Sound("Restart_MoveButton"));
@@ -175,6 +180,7 @@ public static class Scenes
         Add<Low_Button>(pearlLow).Low = Named("Low_Popup_Cash");
         Add<Book_Entier_Manager>(new GameObject("Book_Entier_Manager"));
         Add<Book_Item_Change_Button>(Sound("Book_Item_Change_Button"));
+        for (int i = 1; i <= 30; i++) Covers["Book_Item_Change_Button Equip_Box_" + i] = Named("Block_" + i);
         Add<Player_Inven_Script>(new GameObject("Player_Inven_Script"));
         Add<Equip_Item_Text>(new GameObject("Equip_Item_Text"));
         Add<Rederbord_Button>(Sound("Rederbord_Button"));

@@ -43,7 +43,8 @@ static class Game
         object source = Host.Components(Obj(spawner)).First(c => c.GetType().Name == spawner);
         GameObject fish = (GameObject)source.GetType().GetField(prefab).GetValue(source);
         GameObject copy = (GameObject)Object.Instantiate(fish, Obj("Hook_Player").transform.position, Quaternion.Euler(0, 0, 0));
-        Scenes.Wait(2 * Scenes.FrameTime);
+        // The bite, then the countdown panel shows, then its buttons' first update.
+        Scenes.Wait(3 * Scenes.FrameTime);
         Assert.True(Hook_Player.Gauge_Fish_Time);
         return copy;
     }

@@ -137,7 +137,9 @@ public class ShopTests
     [Fact]
     public void J15_Equip_from_the_book_moves_the_masks_and_resaves_the_gear_for_play()
     {
-        Game.Menu();
+        Game.Launch();
+        PlayerPrefs.SetInt("Fishing LOL Player_Rod_Item_2", 1);
+        Game.Menu(keepSave: true);
         Assert.Equal(0.41f, PlayerPrefs.GetFloat("Fishing LOL RodItem Hook_Snap_Speed"));
         Game.Click("Book_Item_Change_Button", "Equip_Box_5");
         Assert.Equal(1, PlayerPrefs.GetInt("Fishing LOL Player_Rod_Item_Type"));

@@ -87,9 +87,9 @@ namespace UnityEngine
 
         static IEnumerable<Component> Live(GameObject g)
         {
-            if (g.destroyed || !g.activeSelf) yield break;
+            if (g.destroyed || !g.activeInHierarchy) yield break;
             foreach (Component c in g.components.ToArray())
-                if (g.activeSelf && !c.destroyed) yield return c;
+                if (g.activeInHierarchy && !c.destroyed) yield return c;
         }
 
         static void Triggers()

@@ -1,6 +1,7 @@
 // Stand-in for the game engine's art, sound and animation components: blank placeholders that
 // keep what the scripts set, so it can be read back.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -30,6 +31,9 @@ namespace UnityEngine
         public void SetBool(string name, bool value) { bools[name] = value; }
 
         public bool GetBool(string name) { return bools.TryGetValue(name, out bool v) && v; }
+
+        // Host: the flags now set.
+        public IEnumerable<string> Flags { get { return bools.Where(b => b.Value).Select(b => b.Key); } }
 
         internal override Component Copy() { return new Animator { bools = new Dictionary<string, bool>(bools) }; }
     }

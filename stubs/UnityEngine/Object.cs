@@ -61,6 +61,12 @@ namespace UnityEngine
 
         public void SetActive(bool value) { activeSelf = value; }
 
+        // Active, and so is each parent above it.
+        internal bool activeInHierarchy
+        {
+            get { return activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
+        }
+
         public T AddComponent<T>() where T : Component, new()
         {
             T c = new T();
@@ -80,7 +86,7 @@ namespace UnityEngine
         public static GameObject Find(string name)
         {
             foreach (GameObject g in Host.scene)
-                if (g.name == name && g.activeSelf && !g.destroyed) return g;
+                if (g.name == name && g.activeInHierarchy && !g.destroyed) return g;
             return null;
         }
     }

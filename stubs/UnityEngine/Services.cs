@@ -2,6 +2,9 @@
 // Application. The host sets what a phone would (frame time, touches, keys, platform).
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -32,7 +35,7 @@ namespace UnityEngine
         }
     }
 
-    // Kept in memory; a missing key reads 0, 0 or "".
+    // Kept in memory, and in a file when the host names one; a missing key reads 0, 0 or "".
     public static class PlayerPrefs
     {
         static Dictionary<string, object> values = new Dictionary<string, object>();
@@ -43,7 +46,23 @@ namespace UnityEngine
         public static void SetInt(string key, int value) { values[key] = value; }
         public static void SetFloat(string key, float value) { values[key] = value; }
         public static void SetString(string key, string value) { values[key] = value; }
-        public static void Save() { }
+        // Host: the file that Save writes, one value a line ("key, kind, value"); read now if it exists.
+        public static void UseFile(string path)
+        {
+            file = path;
+            if (!File.Exists(path)) return;
+            foreach (string[] v in File.ReadAllLines(path).Select(line => line.Split(", ", 3)).Where(v => v.Length == 3))
+                values[v[0]] = v[1] == "int" ? int.Parse(v[2]) : v[1] == "float" ? float.Parse(v[2], CultureInfo.InvariantCulture) : (object)v[2];
+        }
+
+        static string file;
+
+        public static void Save()
+        {
+            if (file != null)
+                File.WriteAllLines(file, values.Select(kv => kv.Key + ", " + (kv.Value is int ? "int" : kv.Value is float ? "float" : "string")
+                    + ", " + Convert.ToString(kv.Value, CultureInfo.InvariantCulture)));
+        }
         public static void DeleteAll() { values.Clear(); }
 
         public static IEnumerable<KeyValuePair<string, object>> All { get { return values; } }
