@@ -250,41 +250,45 @@ public class Item_Purchase_Upgrade_Button : MonoBehaviour {
 
 		// Runs last, after the labels, and draws the fill bars from the same saved levels.
 		Upgrade_Block_Check ();
-		// Player_Inven_Script saves the upgrade values again from the new levels.
-		Book_Item_Change_Button.Inven_Chage_OK = true;
 	}
 
 	/// <summary>
 	/// Reads the level again from PlayerPrefs instead of using the field, so the saved value is the
-	/// one incremented.
+	/// one incremented. Each raises Player_Inven_Script's change flag, so the new level's value is
+	/// saved for play at once.
 	/// </summary>
 	void Gold_Increase(){
 		Gold_Upgrade_Value = PlayerPrefs.GetInt ("Fishing LOL Gold_Upgrade_Value");
 		Gold_Upgrade_Value += 1;
 		PlayerPrefs.SetInt ("Fishing LOL Gold_Upgrade_Value", Gold_Upgrade_Value);
+		Book_Item_Change_Button.Inven_Chage_OK = true;
 	}
 
 	void Exp_Increase(){
 		Exp_Upgrade_Value = PlayerPrefs.GetInt("Fishing LOL Exp_Upgrade_Value");
 		Exp_Upgrade_Value += 1;
 		PlayerPrefs.SetInt ("Fishing LOL Exp_Upgrade_Value", Exp_Upgrade_Value);
+		Book_Item_Change_Button.Inven_Chage_OK = true;
 	}
 	
 	void FishSize_Increase(){
 		FishSize_Upgrade_Value = PlayerPrefs.GetInt ("Fishing LOL FishSize_Upgrade_Value");
 		FishSize_Upgrade_Value += 1;
 		PlayerPrefs.SetInt ("Fishing LOL FishSize_Upgrade_Value", FishSize_Upgrade_Value);
+		Book_Item_Change_Button.Inven_Chage_OK = true;
 	}
 
 	void Scarcity_Increase(){
 		Scarcity_Upgrade_Value = PlayerPrefs.GetInt ("Fishing LOL Scarcity_Upgrade_Value");
 		Scarcity_Upgrade_Value += 1;
 		PlayerPrefs.SetInt ("Fishing LOL Scarcity_Upgrade_Value", Scarcity_Upgrade_Value);
+		Book_Item_Change_Button.Inven_Chage_OK = true;
 	}
 
 	void StartDept_Increase(){
 		StartDept_Upgrade_Value = PlayerPrefs.GetInt ("Fishing LOL StartDept_Upgrade_Value");
 		StartDept_Upgrade_Value += 1;
 		PlayerPrefs.SetInt ("Fishing LOL StartDept_Upgrade_Value", StartDept_Upgrade_Value);
+		Book_Item_Change_Button.Inven_Chage_OK = true;
 	}
 }

@@ -74,23 +74,11 @@ public class Player_Inven_Script : MonoBehaviour
     void Update()
     {
         // This script's own change flag on Book_Item_Change_Button is polled every frame. A gear
-        // change or an upgrade press sets it, and both gear and upgrade values are saved again.
+        // change or a bought upgrade sets it, and both gear and upgrade values are saved again.
         if (Book_Item_Change_Button.Inven_Chage_OK == true)
         {
-            Player_Item_Type_Check();
-
-            Player_Wheel_Item();
-            Player_Rod_Item();
-            Player_Decoy_Item();
-            Player_Entire_Item_Keyin();
-
-            Player_Upgrade_Val_Check();
-            Player_Gold_Upgrade();
-            Player_Exp_Upgrade();
-            Player_FishSize_Upgrade();
-            Player_Scarcity_Upgrade();
-            Player_StartDept_Upgrade();
-            Player_Upgrade_Inform_Keyin();
+            // Start reads, computes and saves both the gear and the upgrade values.
+            Start();
 
             // Clearing the flag after the refresh makes each confirmed change apply once. If it
             // were left true, all the tables would be re-read and re-saved every frame.
