@@ -178,7 +178,7 @@ public class Gauge_Control : MonoBehaviour {
 						Hook_Guage = 1f;
 					}
 					
-					else if (Input.GetTouch(0).phase == TouchPhase.Ended || Input.GetTouch(1).phase == TouchPhase.Ended || Input.GetTouch(1).phase == TouchPhase.Began)
+					else if (Input.GetTouch(0).phase == TouchPhase.Ended || (Input.touchCount > 1 && (Input.GetTouch(1).phase == TouchPhase.Ended || Input.GetTouch(1).phase == TouchPhase.Began)))
 					{
 						Hook_Guage = 0f;
 					}

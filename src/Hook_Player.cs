@@ -121,10 +121,10 @@ public class Hook_Player : MonoBehaviour
 
 
 
-        // Both minimums come from Hook_Accel_max; Snap_Accel_max is not used here. With an unsaved
-        // max of 0, both minimums and the hook speed stay at 0.
+        // Each minimum is 0.55 of its own max. With an unsaved max of 0, both minimums and the
+        // hook speed stay at 0.
         Hook_accel_min = Hook_Accel_max * 0.55f;
-        Snap_accel_min = Hook_Accel_max * 0.55f;
+        Snap_accel_min = Snap_Accel_max * 0.55f;
 
         Player_Item_Decoy_Bar();
 
@@ -202,7 +202,7 @@ public class Hook_Player : MonoBehaviour
                     }
                 }
 
-                else if (Input.GetTouch(0).phase == TouchPhase.Canceled || Input.GetTouch(1).phase == TouchPhase.Canceled)
+                else if (Input.GetTouch(0).phase == TouchPhase.Canceled || (Input.touchCount > 1 && Input.GetTouch(1).phase == TouchPhase.Canceled))
                 {
                     Hook_dir = 0;
                 }

@@ -28,11 +28,13 @@ public class Play_Button_LeftRight : MonoBehaviour
 			if(Touch_dir < 0)
 			{
 				GameObject.Find("Left_Touch").GetComponent<UnityEngine.UI.Image>().color = hexColor(255,255,255,120);
+				GameObject.Find("Right_Touch").GetComponent<UnityEngine.UI.Image>().color = hexColor(255,255,255,50);
 			}
 			
 			if(Touch_dir > 0)
 			{
 				GameObject.Find("Right_Touch").GetComponent<UnityEngine.UI.Image>().color = hexColor(255,255,255,120);
+				GameObject.Find("Left_Touch").GetComponent<UnityEngine.UI.Image>().color = hexColor(255,255,255,50);
 			}
 
 			if(Touch_dir == 0)
@@ -66,7 +68,7 @@ public class Play_Button_LeftRight : MonoBehaviour
 					Touch_dir = 0.1f;
 				}
 			}
-			else if(Input.GetTouch(0).phase == TouchPhase.Ended || Input.GetTouch(1).phase == TouchPhase.Ended)
+			else if(Input.GetTouch(0).phase == TouchPhase.Ended || (Input.touchCount > 1 && Input.GetTouch(1).phase == TouchPhase.Ended))
 			{
 				Touch_dir = 0;
 			}

@@ -37,6 +37,8 @@ public class PlayTests
         Scenes.Wait(3f);
         Input.SetTouch(null);
         Assert.True(X("Hook_Player_Pos") < right - 0.3f);
+        Scenes.Wait(Scenes.FrameTime);
+        Assert.DoesNotContain(Host.Log, l => l.StartsWith("Hook_Player.Update"));
     }
 
     [Fact]
