@@ -16,6 +16,10 @@ public class Fish_Move_Pattern_Big : MonoBehaviour {
 		//Shrimpは自由に動く if shrimp is freedom
 		if (Hook_Player.Gauge_Fish_Time == false) {
 			Free_Fish_Move_control ();
+			// The hooked fish is removed once the gauge flag clears again, as the other fish are.
+			if (Big_Fish == true) {
+				Destroy (this.gameObject);
+			}
 		}
 		//フックに魚が引っかかった if shrimp move on the hook
 		if (Hook_Player.Gauge_Fish_Time == true) {

@@ -350,12 +350,11 @@ public class Game_Reward : MonoBehaviour {
 				Fish_Quest = Random.Range(1,25);
 			} else if(Fish_catch_Deep >= 200 && Fish_catch_Deep < 400) {
 				Fish_Quest = Random.Range(1,37);
-			} else if(Fish_catch_Deep >= 400 && Fish_catch_Deep < 500) {
+			} else if(Fish_catch_Deep >= 400) {
 				Fish_Quest = Random.Range(1,49);
 			}
 
-			// For depths below 0 or at 500 and above, no branch matches, and the quest is saved as
-			// 0.
+			// For depths below 0, no branch matches, and the quest is saved as 0.
 			PlayerPrefs.SetInt ("FishLOL_Quest_Fish", Fish_Quest);
 			Val = 1;
 			PlayerPrefs.SetInt("FishLOL_Quest_Val", Val);
@@ -368,29 +367,30 @@ public class Game_Reward : MonoBehaviour {
 	/// </summary>
 	void Main_Fish49_50_51_Check() { //Cash 추가요
 		int Cash_49_50_51;
+		int Reward_Cash_Before = PlayerPrefs.GetInt("Fishing LOL Reward Cash");
 
 		if(Fish_Catch_Copy == 49) { 
 			Cash_49_50_51 = Random.Range(5,11);
 			Cash_49_50_51 = Cash_49_50_51 + PlayerPrefs.GetInt("Fishing LOL Reward Cash");
 			PlayerPrefs.SetInt("Fishing LOL Reward Cash", Cash_49_50_51);
 
-			// At this point the value already includes the earlier reward cash, so the accumulated
-			// total grows by the bonus plus whatever reward cash was stored before.
-			Cash_49_50_51 = Cash_49_50_51 + PlayerPrefs.GetInt("FishLOL_Security_Cash");
+			// The value includes the earlier reward cash, which is taken out again so the accumulated
+			// total grows by the bonus alone.
+			Cash_49_50_51 = Cash_49_50_51 - Reward_Cash_Before + PlayerPrefs.GetInt("FishLOL_Security_Cash");
 			PlayerPrefs.SetInt("FishLOL_Security_Cash", Cash_49_50_51);
 		} else if(Fish_Catch_Copy == 50) {
 			Cash_49_50_51 = Random.Range(20,26);
 			Cash_49_50_51 = Cash_49_50_51 + PlayerPrefs.GetInt("Fishing LOL Reward Cash");
 			PlayerPrefs.SetInt("Fishing LOL Reward Cash", Cash_49_50_51);
 
-			Cash_49_50_51 = Cash_49_50_51 + PlayerPrefs.GetInt("FishLOL_Security_Cash");
+			Cash_49_50_51 = Cash_49_50_51 - Reward_Cash_Before + PlayerPrefs.GetInt("FishLOL_Security_Cash");
 			PlayerPrefs.SetInt("FishLOL_Security_Cash", Cash_49_50_51);
 		} else if(Fish_Catch_Copy == 51) {
 			Cash_49_50_51 = Random.Range(45,51);
 			Cash_49_50_51 = Cash_49_50_51 + PlayerPrefs.GetInt("Fishing LOL Reward Cash");
 			PlayerPrefs.SetInt("Fishing LOL Reward Cash", Cash_49_50_51);
 
-			Cash_49_50_51 = Cash_49_50_51 + PlayerPrefs.GetInt("FishLOL_Security_Cash");
+			Cash_49_50_51 = Cash_49_50_51 - Reward_Cash_Before + PlayerPrefs.GetInt("FishLOL_Security_Cash");
 			PlayerPrefs.SetInt("FishLOL_Security_Cash", Cash_49_50_51);
 		}
 	}
@@ -449,22 +449,22 @@ public class Game_Reward : MonoBehaviour {
 		if (BestPoint_Val == 0) {
 			if(reward_point >= 500) {
 				Social.ReportProgress ("ACHIEVEMENT_BEST_POINT_500_ID", 100.0, (bool success) => {
-					// The flag is saved in the report callback whatever success says. It persists
-					// only once the callback has run.
-					PlayerPrefs.SetInt("Fishing LOL BestPoint_500", 1);
+					// The flag is saved in the report callback, only when the report succeeds, so
+					// a failed report is tried again on a later catch.
+					if(success) PlayerPrefs.SetInt("Fishing LOL BestPoint_500", 1);
 				});
 			}
 		} else if (BestPoint_Val_2 == 0) {
 			if(reward_point >= 3500) {
 				Social.ReportProgress ("ACHIEVEMENT_BEST_POINT_3500_ID", 100.0, (bool success) => {
-					PlayerPrefs.SetInt("Fishing LOL BestPoint_3500", 1);
+					if(success) PlayerPrefs.SetInt("Fishing LOL BestPoint_3500", 1);
 				});
 			}
 		} else {
 			if(BestPoint_Val_3 == 0) {
 				if(reward_point >= 10000) {
 					Social.ReportProgress ("ACHIEVEMENT_BEST_POINT_10000_ID", 100.0, (bool success) => {
-						PlayerPrefs.SetInt("Fishing LOL BestPoint_10000", 1);
+						if(success) PlayerPrefs.SetInt("Fishing LOL BestPoint_10000", 1);
 					});
 				}
 			}

@@ -66,13 +66,13 @@ public class Main_Quest_Dog : MonoBehaviour {
             {
                 Fish_Quest_Random = Random.Range(1, 37);
             }
-            else if (Quest_Deep >= 400 && Quest_Deep < 500)
+            else if (Quest_Deep >= 400)
             {
                 Fish_Quest_Random = Random.Range(1, 49);
             }
 
-            // If the depth is negative or 500 or more, no band matches and the current field value
-            // is saved, which is 0 on a fresh start.
+            // If the depth is negative, no band matches and the current field value is saved,
+            // which is 0 on a fresh start.
             PlayerPrefs.SetInt("FishLOL_Quest_Fish", Fish_Quest_Random);
 
             // Marks the quest as rolled so later launches reuse the same fish.

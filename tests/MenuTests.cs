@@ -95,7 +95,7 @@ public class MenuTests
     public void J6_Quest_fish_is_rolled_once_from_the_depth_pool_and_kept()
     {
         Game.Launch();
-        PlayerPrefs.SetInt("FishLOL_Quest_Deep", 450);
+        PlayerPrefs.SetInt("FishLOL_Quest_Deep", 505);
         Game.Menu(keepSave: true);
         int fish = PlayerPrefs.GetInt("FishLOL_Quest_Fish");
         Assert.InRange(fish, 1, 48);

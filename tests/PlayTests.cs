@@ -121,6 +121,13 @@ public class PlayTests
 
         Scenes.Wait(3.5f);
         Assert.True(Game.Obj("Gauge_Activity").activeSelf);
+
+        Game.Play();
+        PlayerPrefs.SetInt("FishLOL_Security_Cash", 1);
+        GameObject clam = Game.Hook("Shellfish_1", "Shellfish_Layer");
+        Game.Click("Retry_Fishing_Button", "Retry_Fishing");
+        Scenes.Wait(Scenes.FrameTime);
+        Assert.DoesNotContain(clam, Host.Objects);
     }
 
     [Fact]
