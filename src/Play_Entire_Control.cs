@@ -283,11 +283,11 @@ public class Play_Entire_Control : MonoBehaviour
 		
 		if(Depth_125 == 0 && Depth_Length >= 125)
 		{
-			// The flag is stored in the callback whatever success says, so a failed report is not
-			// retried.
+			// The flag is stored only when the report succeeds, so a failed report is tried again at
+			// a later ending.
 			Social.ReportProgress("ACHIEVEMENT_ID_DEPTH_125",100.0f,(bool success) =>
 			{
-				PlayerPrefs.SetInt("Fishing LOL Depth_125",1);
+				if(success) PlayerPrefs.SetInt("Fishing LOL Depth_125",1);
 			});
 		}	
 		
@@ -295,7 +295,7 @@ public class Play_Entire_Control : MonoBehaviour
 		{
 			Social.ReportProgress("ACHIEVEMENT_ID_DEPTH_250",100.0f,(bool success) =>
 			{
-				PlayerPrefs.SetInt("Fishing LOL Depth_250",1);
+				if(success) PlayerPrefs.SetInt("Fishing LOL Depth_250",1);
 			});
 		}
 		
@@ -303,7 +303,7 @@ public class Play_Entire_Control : MonoBehaviour
 		{
 			Social.ReportProgress("ACHIEVEMENT_ID_DEPTH_450",100.0f,(bool success) =>
 			{
-				PlayerPrefs.SetInt("Fishing LOL Depth_450",1);
+				if(success) PlayerPrefs.SetInt("Fishing LOL Depth_450",1);
 			});
 		}
 	}
@@ -319,6 +319,15 @@ public class Play_Entire_Control : MonoBehaviour
 		}
 	}
 	
+	
+	// The interstitial made at start goes with the play scene.
+	void OnDestroy()
+	{
+		if(interstitial != null)
+		{
+			interstitial.Destroy();
+		}
+	}
 	
 	private void admob_Activity()
 	{

@@ -305,7 +305,7 @@ public class PlayTests
         Assert.Contains("Social: progress 100 on ACHIEVEMENT_ID_DEPTH_125, answer false", Host.Log);
         Assert.Contains("Social: progress 100 on ACHIEVEMENT_ID_DEPTH_250, answer false", Host.Log);
         Assert.DoesNotContain(Host.Log, l => l.Contains("DEPTH_450"));
-        Assert.Equal(1, PlayerPrefs.GetInt("Fishing LOL Depth_250"));
+        Assert.Equal(0, PlayerPrefs.GetInt("Fishing LOL Depth_250"));
         Assert.Equal(1, Host.Log.Count(l => l.Contains("DEPTH_125")));
     }
 }
