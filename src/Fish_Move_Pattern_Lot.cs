@@ -221,8 +221,8 @@ public class Fish_Move_Pattern_Lot : MonoBehaviour {
 
     void Fish_Dir_Left_void()
     {
-        Vector3 Dir_Right = new Vector3(0f, 180f, 0f);
-        transform.eulerAngles = Dir_Right;
+        Vector3 Dir_Left = new Vector3(0f, 180f, 0f);
+        transform.eulerAngles = Dir_Left;
         Fish_Dir_Left = true;
         Fish_Dir_Right = false;
     }
@@ -251,8 +251,8 @@ public class Fish_Move_Pattern_Lot : MonoBehaviour {
 
         // Pins the caught fish to an offset of -0.3, -0.4 from the hook position Hook_Player_Pos
         // recorded this frame, and clears its yaw.
-        Vector3 Left_Pos = new Vector3(Hook_Player_Pos.Hook_Top_Position_x_copy - 0.3f, Hook_Player_Pos.Hook_Top_Position_y_copy - 0.4f, 0f);
-        transform.position = Left_Pos;
+        Vector3 Hook_Pos = new Vector3(Hook_Player_Pos.Hook_Top_Position_x_copy - 0.3f, Hook_Player_Pos.Hook_Top_Position_y_copy - 0.4f, 0f);
+        transform.position = Hook_Pos;
 
         Vector3 Rotation_Val = new Vector3(0f, 0f, 0f);
         transform.eulerAngles = Rotation_Val;

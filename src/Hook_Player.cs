@@ -369,12 +369,12 @@ public class Hook_Player : MonoBehaviour
 
             if (Hook_dir == 1f)
             {
-                dir_left_bool = true;
+                dir_right_bool = true;
             }
 
             if (Hook_dir == -1f)
             {
-                dir_right_bool = true;
+                dir_left_bool = true;
             }
 
 
