@@ -32,7 +32,7 @@ public class Main_Quest_Dog : MonoBehaviour {
         // just now or on an earlier launch.
         Fish_Quest_Random = PlayerPrefs.GetInt("FishLOL_Quest_Fish");
 
-        BestScore_Fish_Image();
+        Quest_Fish_Image();
     }
 	
     void Update () {
@@ -86,7 +86,7 @@ public class Main_Quest_Dog : MonoBehaviour {
     /// Maps the quest number to its sprite; any value outside 1 to 51, including 0, leaves the
     /// image as it was.
     /// </summary>
-    void BestScore_Fish_Image()
+    void Quest_Fish_Image()
     {
         // Each branch looks up "Quest_Image" by name, so an object with that exact name must be
         // active in the scene.

@@ -70,11 +70,11 @@ public class Main_TotalManager : MonoBehaviour {
             PlayerPrefs.SetInt("FishLOL_Score_Fish_Score", 0);
 
             // 인트로 부분
-            int a = PlayerPrefs.GetInt("Main_Intro_Number");
+            int Intro_Number = PlayerPrefs.GetInt("Main_Intro_Number");
 
             // The intro has its own flag, so it shows once even if the first-launch flag is reset
             // separately.
-            if (a == 0)
+            if (Intro_Number == 0)
             {
                 // Intro_Image must be assigned in the Inspector, since this runs on first launch.
                 Intro_Image.SetActive(true);

@@ -158,16 +158,15 @@ public class Main_TotalText : MonoBehaviour
     {
         Main_Fish_Sec_Level = 1;
 
-        int Value_2 = 1000;
-        int Value_3 = 1000;
-        int Value_4 = 1000;
-        // Value_2 is the current threshold and Value_3 is the gap to the next one. Value_4 never
-        // changes, so each gap is 1000 more than the last. The result is written to
-        // Main_Fish_Sec_Level rather than returned, and Update displays it from there.
-        while(Value_2 < Value)
+        int Level_Exp = 1000;
+        int Level_Gap = 1000;
+        int Gap_Increase = 1000;
+        // Each gap is 1000 more than the last. The result is written to Main_Fish_Sec_Level rather
+        // than returned, and Update displays it from there.
+        while(Level_Exp < Value)
         {
-            Value_2 += Value_3;
-            Value_3 += Value_4;
+            Level_Exp += Level_Gap;
+            Level_Gap += Gap_Increase;
             Main_Fish_Sec_Level += 1;
         }
     }
