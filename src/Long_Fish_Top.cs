@@ -8,11 +8,10 @@ public class Long_Fish_Top : MonoBehaviour {
     private float Long_Fish_Time = 0f;
     private float Long_Fish_Rate = 0f;
     /// <summary>
-    /// The two bounds only set the range of the random delay: each new spawn waits between 2 and 4
-    /// seconds.
+    /// Each new spawn waits between 2 and 4 seconds.
     /// </summary>
-    private float Long_Fish_Rate_Radom_Max = 2f;
-    private float Long_Fish_Rate_Radom_Min = 4f;
+    private float Long_Fish_Rate_Radom_Max = 4f;
+    private float Long_Fish_Rate_Radom_Min = 2f;
     private int Long_Sea_Layer = 0;
 
     private int Long_Fish_Chance = 0;
