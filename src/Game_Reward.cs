@@ -220,10 +220,10 @@ public class Game_Reward : MonoBehaviour {
 		// Both multipliers come from PlayerPrefs.GetFloat, which returns 0 when the key was never
 		// saved. In that case exp and gold are 0 for every fish. With a multiplier of 1, 218
 		// points give (int)78.48 = 78 exp.
-		reward_exp = (int)((float)reward_point * 0.36f * Exp_Increase_Value);
+		reward_exp = (int)(reward_point * 0.36f * Exp_Increase_Value);
 		// With a multiplier of 1, 218 points give (int)23.544 = 23 gold. The cast truncates toward
 		// zero.
-		reward_gold = (int)((float)reward_point * 0.108f * Gold_Increase_Value);
+		reward_gold = (int)(reward_point * 0.108f * Gold_Increase_Value);
 	}
 
 	void Reward_Keyin() {
