@@ -123,8 +123,8 @@ public class Fish_Move_Pattern_Base : MonoBehaviour {
 			Fish_Move_LeftRight_Time = Time.timeSinceLevelLoad + Fish_Move_LeftRight_Rate;
 		}
 		if (Fish_leftRight_Move <= 0) {
-			// The int overload here returns 0 or 1 after truncation, so the speed can stay 0 and
-			// this branch runs again on the next frame.
+			// A speed of 0 or less is rolled again, from 0 up to the band's maximum, together with
+			// a new vertical speed.
 			Fish_leftRight_Move = Random.Range (0, Fish_Move_LeftRight_Val_Radom);
 			Fish_UpDown_Move = Random.Range (Fish_Move_Down_Val_Radom, Fish_Move_Up_Val_Radom);
 		}

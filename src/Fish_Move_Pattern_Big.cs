@@ -25,8 +25,7 @@ public class Fish_Move_Pattern_Big : MonoBehaviour {
 		if (Hook_Player.Gauge_Fish_Time == true) {
 			//引かれていない場合 if shrimp not down on the hook
 			if (Big_Fish == false) {
-				// When another fish is hooked, this one moves opposite to the free drift at line
-				// 300.
+				// When another fish is hooked, this one moves down, opposite to its free drift.
 				transform.Translate (Vector3.down * Play_Bg.Play_Bg_Move_y * Time.deltaTime);
 			}
 			//引っかかっている場合 if shrimp move up on the hook

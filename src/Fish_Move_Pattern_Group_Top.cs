@@ -117,8 +117,8 @@ public class Fish_Move_Pattern_Group_Top : MonoBehaviour {
 			Fish_Move_LeftRight_Time = Time.timeSinceLevelLoad + Fish_Move_LeftRight_Rate;
 		}
 		if (Fish_leftRight_Move_Group <= 0) {
-			// The int Random.Range gives 0 or 1, which can leave the speed at 0 so this branch
-			// runs again.
+			// A speed of 0 or less is rolled again, from 0 up to 2, together with a new vertical
+			// speed.
 			Fish_leftRight_Move_Group = Random.Range (0, Fish_Move_LeftRight_Val_Radom);
 			Fish_UpDown_Move_Group = Random.Range (Fish_Move_Down_Val_Radom, Fish_Move_Up_Val_Radom);
 		}

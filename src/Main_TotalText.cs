@@ -104,7 +104,7 @@ public class Main_TotalText : MonoBehaviour
         Main_TotalManager.FishLOL_Weight = PlayerPrefs.GetInt("FishLOL_Score_Fish_Weight");
         Main_TotalManager.FishLOL_Score = PlayerPrefs.GetInt("FishLOL_Score_Fish_Score");
 
-        // This must run after the name has been loaded on line 96, because the picture is chosen
+        // This must run after the name has been loaded above, because the picture is chosen
         // from Main_TotalManager.FishLOL_Name.
         BestScore_Fish_Image();
 

@@ -556,8 +556,8 @@ public class Player_Inven_Script : MonoBehaviour
         // As with gold, level 0 has its own if and the chain starts again at level 1.
         if (Exp_Upgrade_Value == 0)
         {
-            // Linear growth: 1.26 × (level + 1). Level 3 gives 1.26 × 4 = 5.04? No: the pattern is
-            // 1.26 + 0.26 × level, so level 3 gives 1.26 + 0.78 = 2.04, and level 9 gives 3.6.
+            // Linear growth: 1.26 + 0.26 × level, so level 3 gives 1.26 + 0.78 = 2.04, and level
+            // 9 gives 3.6.
             Exp_Increase_Value = 1.26f;
         }
 
