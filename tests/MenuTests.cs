@@ -6,7 +6,7 @@ using Xunit;
 public class MenuTests
 {
     [Fact]
-    public void J1_Logo_then_menu_after_one_second()
+    public void Logo_then_menu_after_one_second()
     {
         Game.Launch();
         Assert.Equal("Logo", Host.LoadedLevel);
@@ -17,7 +17,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J2_First_launch_saves_defaults_and_shows_the_intro_once()
+    public void First_launch_saves_defaults_and_shows_the_intro_once()
     {
         Game.Menu();
         Assert.Equal(1, PlayerPrefs.GetInt("FishLOL_FisrtGame"));
@@ -33,7 +33,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J3_Sign_in_is_asked_at_start_and_a_no_changes_nothing()
+    public void Sign_in_is_asked_at_start_and_a_no_changes_nothing()
     {
         Game.Menu();
         Assert.Contains("Social: sign-in asked, answer false", Host.Log);
@@ -43,7 +43,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J4_On_Android_the_banner_is_loaded_shown_and_stays()
+    public void On_Android_the_banner_is_loaded_shown_and_stays()
     {
         Game.Menu();
         Assert.DoesNotContain(Host.Log, l => l.StartsWith("Ad:"));
@@ -59,7 +59,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J5_Menu_figures_come_from_the_save()
+    public void Menu_figures_come_from_the_save()
     {
         Game.Launch();
         PlayerPrefs.SetInt("FishLOL_FisrtGame", 1);
@@ -92,7 +92,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J6_Quest_fish_is_rolled_once_from_the_depth_pool_and_kept()
+    public void Quest_fish_is_rolled_once_from_the_depth_pool_and_kept()
     {
         Game.Launch();
         PlayerPrefs.SetInt("FishLOL_Quest_Deep", 505);
@@ -115,7 +115,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J7_Help_pages_advance_then_the_view_hides()
+    public void Help_pages_advance_then_the_view_hides()
     {
         Game.Menu();
         Game.Obj("Intro_Image").SetActive(false);
@@ -133,7 +133,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J8_Start_plays_the_animations_and_loads_play_after_one_and_a_half_seconds()
+    public void Start_plays_the_animations_and_loads_play_after_one_and_a_half_seconds()
     {
         Game.Menu();
         Game.Click("Start_MoveButton", "ChangeToScene");

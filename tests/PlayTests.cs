@@ -22,7 +22,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void J21_Diving_shows_the_depth_and_touches_steer()
+    public void Diving_shows_the_depth_and_touches_steer()
     {
         Game.Play();
         Scenes.Wait(2f);
@@ -42,7 +42,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void J22_Sea_life_spawns_from_the_depth_band_and_leaves()
+    public void Sea_life_spawns_from_the_depth_band_and_leaves()
     {
         Dive(40f);
         Scenes.Wait(2f);
@@ -63,7 +63,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void J23_The_first_fish_on_the_hook_is_caught_and_others_flee()
+    public void The_first_fish_on_the_hook_is_caught_and_others_flee()
     {
         Game.Play();
         GameObject other = (GameObject)Object.Instantiate(Game.Script<Fish_Layer>().Fish_2, new Vector3(-1, -3, 0), Quaternion.Euler(0, 0, 0));
@@ -84,7 +84,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void J24_J26_Gauge_starts_by_button_or_countdown_and_a_paid_retry_goes_on_diving()
+    public void Gauge_starts_by_button_or_countdown_and_a_paid_retry_goes_on_diving()
     {
         Game.Play();
         Game.Hook("Fish_1");
@@ -131,7 +131,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void J25_Taps_are_graded_and_a_full_gauge_fails()
+    public void Taps_are_graded_and_a_full_gauge_fails()
     {
         Game.Play();
         Game.Hook("Fish_1");
@@ -169,7 +169,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void J27_Reward_at_zero_metres_saves_the_catch_once()
+    public void Reward_at_zero_metres_saves_the_catch_once()
     {
         Game.Launch();
         PlayerPrefs.SetInt("FishLOL_FisrtGame", 1);
@@ -215,7 +215,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void J27_Fish_49_to_51_pay_a_pearl_bonus()
+    public void Fish_49_to_51_pay_a_pearl_bonus()
     {
         Game.Play();
         Game.Hook("Shellfish_3", "Shellfish_Layer");
@@ -228,7 +228,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void J28_Game_over_for_breakaway_and_too_deep()
+    public void Game_over_for_breakaway_and_too_deep()
     {
         Game.Play();
         Input.SetTouch(600);
@@ -246,7 +246,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void J29_Pause_resume_restart_and_menu()
+    public void Pause_resume_restart_and_menu()
     {
         Game.Play();
         Game.Click("Pause_MoveButton", "Pause_Action");
@@ -274,7 +274,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void J30_On_iPhone_every_sixth_ending_shows_the_interstitial()
+    public void On_iPhone_every_sixth_ending_shows_the_interstitial()
     {
         Game.Play(RuntimePlatform.IPhonePlayer);
         Assert.Contains("Ad: interstitial loaded", Host.Log);
@@ -292,7 +292,7 @@ public class PlayTests
     }
 
     [Fact]
-    public void J31_Depth_achievements_are_reported_once()
+    public void Depth_achievements_are_reported_once()
     {
         Dive(40f);
         Game.Obj("Play_Bg").transform.position = new Vector3(0, 21, 0);

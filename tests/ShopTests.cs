@@ -15,7 +15,7 @@ public class ShopTests
     }
 
     [Fact]
-    public void J9_Panels_open_and_close_and_the_low_funds_popup_closes()
+    public void Panels_open_and_close_and_the_low_funds_popup_closes()
     {
         Game.Menu();
         foreach (string panel in new[] { "Shop", "Book", "Equip" })
@@ -38,7 +38,7 @@ public class ShopTests
     }
 
     [Fact]
-    public void J10_Gold_gear_box_spends_720_and_equips_one_piece()
+    public void Gold_gear_box_spends_720_and_equips_one_piece()
     {
         Game.Menu();
         PlayerPrefs.SetInt("FishLOL_Security_Gold", 719);
@@ -61,7 +61,7 @@ public class ShopTests
     }
 
     [Fact]
-    public void J11_Pearl_gear_box_spends_12_pearls_for_the_higher_tiers()
+    public void Pearl_gear_box_spends_12_pearls_for_the_higher_tiers()
     {
         Game.Menu();
         PlayerPrefs.SetInt("FishLOL_Security_Cash", 11);
@@ -79,7 +79,7 @@ public class ShopTests
     }
 
     [Fact]
-    public void J12_Upgrades_spend_the_price_their_label_shows_and_stop_at_the_top_or_without_gold()
+    public void Upgrades_spend_the_price_their_label_shows_and_stop_at_the_top_or_without_gold()
     {
         Game.Menu();
         string[] names = { "Gold", "Exp", "FishSize", "Scarcity", "StartDept" };
@@ -113,7 +113,7 @@ public class ShopTests
     }
 
     [Fact]
-    public void J14_Collection_book_counts_catches_unlocks_boxes_and_shows_owned_and_equipped()
+    public void Collection_book_counts_catches_unlocks_boxes_and_shows_owned_and_equipped()
     {
         Game.Launch();
         PlayerPrefs.SetInt("Fishing LOL Book Fish_1", 3);
@@ -135,7 +135,7 @@ public class ShopTests
     }
 
     [Fact]
-    public void J15_Equip_from_the_book_moves_the_masks_and_resaves_the_gear_for_play()
+    public void Equip_from_the_book_moves_the_masks_and_resaves_the_gear_for_play()
     {
         Game.Launch();
         PlayerPrefs.SetInt("Fishing LOL Player_Rod_Item_2", 1);
@@ -150,7 +150,7 @@ public class ShopTests
     }
 
     [Fact]
-    public void J16_Gear_and_upgrade_values_are_saved_for_play_at_menu_start_and_on_an_upgrade()
+    public void Gear_and_upgrade_values_are_saved_for_play_at_menu_start_and_on_an_upgrade()
     {
         Game.Launch();
         PlayerPrefs.SetInt("FishLOL_FisrtGame", 1);
@@ -169,7 +169,7 @@ public class ShopTests
     }
 
     [Fact]
-    public void J17_Equipment_panel_shows_bars_icons_and_stats_of_the_equipped_gear()
+    public void Equipment_panel_shows_bars_icons_and_stats_of_the_equipped_gear()
     {
         Game.Launch();
         PlayerPrefs.SetInt("FishLOL_FisrtGame", 1);
@@ -185,7 +185,7 @@ public class ShopTests
     }
 
     [Fact]
-    public void J18_J19_Games_service_screens_and_social_links()
+    public void Games_service_screens_and_social_links()
     {
         Game.Menu();
         Game.Click("Rederbord_Button", "Achievement_Button");
@@ -199,7 +199,7 @@ public class ShopTests
     }
 
     [Fact]
-    public void J20_Promo_pays_once_and_always_opens_the_store_page()
+    public void Promo_pays_once_and_always_opens_the_store_page()
     {
         Game.Menu();
         Game.Click("KillBoss_Button", "KilbossGoogle");

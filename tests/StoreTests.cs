@@ -4,7 +4,7 @@ using Xunit;
 public class StoreTests
 {
     [Fact]
-    public void J13_Packs_credit_gold_or_pearls_only_when_paid()
+    public void Packs_credit_gold_or_pearls_only_when_paid()
     {
         Game.Menu();
         PlayerPrefs.SetInt("FishLOL_Security_Gold", 100);
